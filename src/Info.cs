@@ -127,6 +127,9 @@ namespace Portfel
             }
 
             label2.Text = DateTime.Now.AddDays(licznik).ToShortDateString();
+            // Autoscaling raises Resize before it scales the children, which then pushed the labels
+            // below the window: lay them out again at the scaled size.
+            Info_Resize(this, EventArgs.Empty);
 
         }
 
