@@ -37,12 +37,20 @@ namespace Portfel
 
 
 
-            // Walks forward from 1 January 2003 to the first day with a quote. Dates are matched
-            // as current-culture short date strings, so stored dates must use that format.
+            // Walks forward from 1 January 2003 to the first day with a quote, but not past today.
+            // Dates are matched as current-culture short date strings, so stored dates must use
+            // that format.
             DateTime data = new DateTime(2003, 1, 1);
-            while (parent.daneDataSet.Notowania.Select("ID = '" + nazwy_element[0].ItemArray[0] + "' AND Data = '" + data.ToShortDateString() + "'").Length == 0)
+            while (data <= DateTime.Today && parent.daneDataSet.Notowania.Select("ID = '" + nazwy_element[0].ItemArray[0] + "' AND Data = '" + data.ToShortDateString() + "'").Length == 0)
             {
                 data = data.AddDays(1);
+            }
+            if (data > DateTime.Today)
+            {
+                // No quote yet: nothing to draw or sum up.
+                label2.Text = "-";
+                Info_Resize(this, EventArgs.Empty);
+                return;
             }
 
             //-------------------------------------------------------

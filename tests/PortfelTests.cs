@@ -71,6 +71,14 @@ namespace Portfel.Tests
                 Assert.Equal("-", podsumowanie["Zysk12M"].Value);
                 Assert.Equal(dzis.AddDays(-3).ToShortDateString(), info.Controls["label2"].Text);
             }
+
+            // A fund with no quotes yet.
+            using (Form1 okno = okno_z_notowaniami())
+            using (Info info = new Info(okno, "Testowy"))
+            {
+                info.Show();
+                Assert.Equal("-", info.Controls["label2"].Text);
+            }
         }
 
         [Fact]
